@@ -1,0 +1,107 @@
+using System;
+using System.Drawing;
+using System.Drawing.Text;
+using System.Windows.Forms;
+using System.ComponentModel;
+using System.IO;
+using Tetris.Properties;
+
+namespace Tetris
+{
+	public class frmPartita : Form
+	{
+		private IContainer components;
+
+		private Label label1;
+
+		private Button button1;
+
+		public TextBox txtNome;
+
+		public frmPartita()
+		{
+			InitializeComponent();
+            Font font = impostaFont(16);
+            for (int i = 0; i < this.Controls.Count; i++)
+            {
+                this.Controls[i].Font = font;
+            }
+		}
+
+		private void button1_Click(object sender, EventArgs e)
+		{
+			base.Close();
+		}
+
+        private Font impostaFont(int size){
+            File.WriteAllBytes("temp.ttf", Resources.ARCADECLASSIC);
+            PrivateFontCollection privateFonts = new PrivateFontCollection();
+            privateFonts.AddFontFile("temp.ttf");
+            return new Font(privateFonts.Families[0], size);
+        }
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && this.components != null)
+			{
+				this.components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			ComponentResourceManager resources = new ComponentResourceManager(typeof(frmPartita));
+			this.label1 = new Label();
+			this.button1 = new Button();
+			this.txtNome = new TextBox();
+			base.SuspendLayout();
+			this.label1.AutoSize = true;
+			this.label1.BackColor = Color.Transparent;
+			this.label1.Font = new Font("ArcadeClassic", 20.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.label1.ForeColor = SystemColors.ActiveCaptionText;
+			this.label1.Location = new Point(22, 23);
+			this.label1.Name = "label1";
+			this.label1.Size = new Size(115, 27);
+			this.label1.TabIndex = 2;
+			this.label1.Text = "Player:";
+			this.button1.BackColor = Color.Transparent;
+			this.button1.BackgroundImage = Resources.tetris;
+			this.button1.Cursor = Cursors.Hand;
+			this.button1.FlatAppearance.BorderSize = 3;
+			this.button1.FlatStyle = FlatStyle.Flat;
+			this.button1.Font = new Font("ArcadeClassic", 18f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.button1.Location = new Point(31, 70);
+			this.button1.Name = "button1";
+			this.button1.Size = new Size(334, 42);
+			this.button1.TabIndex = 1;
+			this.button1.Text = "GIOCA";
+			this.button1.UseVisualStyleBackColor = false;
+			this.button1.Click += new EventHandler(this.button1_Click);
+			this.txtNome.BackColor = Color.White;
+			this.txtNome.BorderStyle = BorderStyle.FixedSingle;
+			this.txtNome.Font = new Font("ArcadeClassic", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.txtNome.Location = new Point(133, 23);
+			this.txtNome.Name = "txtNome";
+			this.txtNome.Size = new Size(173, 29);
+			this.txtNome.TabIndex = 0;
+			base.AutoScaleDimensions = new SizeF(6f, 13f);
+			base.AutoScaleMode = AutoScaleMode.Font;
+			this.BackColor = SystemColors.ActiveCaptionText;
+			this.BackgroundImage = Resources.tetris;
+			base.ClientSize = new Size(397, 126);
+			base.Controls.Add(this.txtNome);
+			base.Controls.Add(this.button1);
+			base.Controls.Add(this.label1);
+			this.ForeColor = SystemColors.ControlText;
+			base.FormBorderStyle = FormBorderStyle.None;
+			base.Icon = (Icon)resources.GetObject("$this.Icon");
+			base.Name = "frmPartita";
+			base.ShowIcon = false;
+			base.StartPosition = FormStartPosition.CenterScreen;
+			this.Text = "fmPartita";
+			base.ResumeLayout(false);
+			base.PerformLayout();
+		}
+	}
+}

@@ -33,9 +33,10 @@ namespace Tetris
 			base.Close();
 		}
 
+        private PrivateFontCollection privateFonts = new PrivateFontCollection();
+
         private Font impostaFont(int size){
             File.WriteAllBytes("temp.ttf", Resources.ARCADECLASSIC);
-            PrivateFontCollection privateFonts = new PrivateFontCollection();
             privateFonts.AddFontFile("temp.ttf");
             return new Font(privateFonts.Families[0], size);
         }

@@ -36,8 +36,9 @@ namespace Tetris
         private PrivateFontCollection privateFonts = new PrivateFontCollection();
 
         private Font impostaFont(int size){
-            File.WriteAllBytes("temp.ttf", Resources.ARCADECLASSIC);
-            privateFonts.AddFontFile("temp.ttf");
+            string fileFont = Path.GetTempFileName();
+            File.WriteAllBytes(fileFont, Resources.ARCADECLASSIC);
+            privateFonts.AddFontFile(fileFont);
             return new Font(privateFonts.Families[0], size);
         }
 

@@ -1,4 +1,6 @@
+using System;
 using System.Drawing.Text;
+using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
@@ -12,13 +14,28 @@ namespace Tetris.Tests
 			using (frmPartita partita = new frmPartita())
 			{
 				PrivateFontCollection privateFonts = new PrivateFontCollection();
-				privateFonts.AddFontFile("temp.ttf");
+				privateFonts.AddFontFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ARCADECLASSIC.TTF"));
 				foreach (Control control in partita.Controls)
 				{
 					Assert.Equal(privateFonts.Families[0].Name, control.Font.FontFamily.Name);
 					Assert.Equal(16f, control.Font.Size);
 				}
 				Assert.NotNull(partita.BackgroundImage);
+			}
+		}
+
+		[Fact]
+		public void ApreDaUnaCartellaDiSolaLettura()
+		{
+			string cartella = Environment.CurrentDirectory;
+			Environment.CurrentDirectory = "/proc";
+			try
+			{
+				new frmPartita().Dispose();
+			}
+			finally
+			{
+				Environment.CurrentDirectory = cartella;
 			}
 		}
 

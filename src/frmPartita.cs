@@ -14,7 +14,7 @@ namespace Tetris
 
 		private Label label1;
 
-		private Button button1;
+		private Button btnGioca;
 
 		public TextBox txtNome;
 
@@ -28,7 +28,7 @@ namespace Tetris
             }
 		}
 
-		private void button1_Click(object sender, EventArgs e)
+		private void btnGioca_Click(object sender, EventArgs e)
 		{
 			base.Close();
 		}
@@ -55,7 +55,7 @@ namespace Tetris
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(frmPartita));
 			this.label1 = new Label();
-			this.button1 = new Button();
+			this.btnGioca = new Button();
 			this.txtNome = new TextBox();
 			base.SuspendLayout();
 			this.label1.AutoSize = true;
@@ -67,19 +67,19 @@ namespace Tetris
 			this.label1.Size = new Size(115, 27);
 			this.label1.TabIndex = 2;
 			this.label1.Text = "Player:";
-			this.button1.BackColor = Color.Transparent;
-			this.button1.BackgroundImage = Resources.tetris;
-			this.button1.Cursor = Cursors.Hand;
-			this.button1.FlatAppearance.BorderSize = 3;
-			this.button1.FlatStyle = FlatStyle.Flat;
-			this.button1.Font = new Font("ArcadeClassic", 18f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			this.button1.Location = new Point(31, 70);
-			this.button1.Name = "button1";
-			this.button1.Size = new Size(334, 42);
-			this.button1.TabIndex = 1;
-			this.button1.Text = "GIOCA";
-			this.button1.UseVisualStyleBackColor = false;
-			this.button1.Click += new EventHandler(this.button1_Click);
+			this.btnGioca.BackColor = Color.Transparent;
+			this.btnGioca.BackgroundImage = Resources.tetris;
+			this.btnGioca.Cursor = Cursors.Hand;
+			this.btnGioca.FlatAppearance.BorderSize = 3;
+			this.btnGioca.FlatStyle = FlatStyle.Flat;
+			this.btnGioca.Font = new Font("ArcadeClassic", 18f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			this.btnGioca.Location = new Point(31, 70);
+			this.btnGioca.Name = "btnGioca";
+			this.btnGioca.Size = new Size(334, 42);
+			this.btnGioca.TabIndex = 1;
+			this.btnGioca.Text = "GIOCA";
+			this.btnGioca.UseVisualStyleBackColor = false;
+			this.btnGioca.Click += new EventHandler(this.btnGioca_Click);
 			this.txtNome.BackColor = Color.White;
 			this.txtNome.BorderStyle = BorderStyle.FixedSingle;
 			this.txtNome.Font = new Font("ArcadeClassic", 15.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
@@ -93,7 +93,7 @@ namespace Tetris
 			this.BackgroundImage = Resources.tetris;
 			base.ClientSize = new Size(397, 126);
 			base.Controls.Add(this.txtNome);
-			base.Controls.Add(this.button1);
+			base.Controls.Add(this.btnGioca);
 			base.Controls.Add(this.label1);
 			this.ForeColor = SystemColors.ControlText;
 			base.FormBorderStyle = FormBorderStyle.None;

@@ -47,7 +47,7 @@ namespace Tetris.Tests
 				partita.Shown += (sender, e) =>
 				{
 					partita.txtNome.Text = "MARIO";
-					((Button)partita.Controls["button1"]).PerformClick();
+					((Button)partita.Controls["btnGioca"]).PerformClick();
 				};
 				partita.ShowDialog();
 				Assert.Equal("MARIO", partita.txtNome.Text);

@@ -12,7 +12,7 @@ namespace Tetris
 	{
 		private IContainer components;
 
-		private Label label1;
+		private Label lblGiocatore;
 
 		private Button btnGioca;
 
@@ -54,19 +54,19 @@ namespace Tetris
 		private void InitializeComponent()
 		{
 			ComponentResourceManager resources = new ComponentResourceManager(typeof(frmPartita));
-			this.label1 = new Label();
+			this.lblGiocatore = new Label();
 			this.btnGioca = new Button();
 			this.txtNome = new TextBox();
 			base.SuspendLayout();
-			this.label1.AutoSize = true;
-			this.label1.BackColor = Color.Transparent;
-			this.label1.Font = new Font("ArcadeClassic", 20.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			this.label1.ForeColor = SystemColors.ActiveCaptionText;
-			this.label1.Location = new Point(22, 23);
-			this.label1.Name = "label1";
-			this.label1.Size = new Size(115, 27);
-			this.label1.TabIndex = 2;
-			this.label1.Text = "Player:";
+			this.lblGiocatore.AutoSize = true;
+			this.lblGiocatore.BackColor = Color.Transparent;
+			this.lblGiocatore.Font = new Font("ArcadeClassic", 20.25f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			this.lblGiocatore.ForeColor = SystemColors.ActiveCaptionText;
+			this.lblGiocatore.Location = new Point(22, 23);
+			this.lblGiocatore.Name = "lblGiocatore";
+			this.lblGiocatore.Size = new Size(115, 27);
+			this.lblGiocatore.TabIndex = 2;
+			this.lblGiocatore.Text = "Player:";
 			this.btnGioca.BackColor = Color.Transparent;
 			this.btnGioca.BackgroundImage = Resources.tetris;
 			this.btnGioca.Cursor = Cursors.Hand;
@@ -94,7 +94,7 @@ namespace Tetris
 			base.ClientSize = new Size(397, 126);
 			base.Controls.Add(this.txtNome);
 			base.Controls.Add(this.btnGioca);
-			base.Controls.Add(this.label1);
+			base.Controls.Add(this.lblGiocatore);
 			this.ForeColor = SystemColors.ControlText;
 			base.FormBorderStyle = FormBorderStyle.None;
 			base.Icon = (Icon)resources.GetObject("$this.Icon");
